@@ -1,0 +1,12 @@
+namespace VALLELOR.STKObjects
+{
+
+    /// <summary>
+    /// QEBandEffective is 0 and QESpectralDataFile is 1.
+    /// </summary>
+    public enum AgESnEOIRBandQEMode
+    {
+        eQEBandEffective,
+        eQESpectralDataFile
+    }
+}

@@ -1,0 +1,12 @@
+namespace VALLELOR.STKObjects
+{
+
+    /// <summary>
+    /// eIrradiance is 0 and eRadiance is 1.
+    /// </summary>
+    public enum AgESnEOIRBandSaturationMode
+    {
+        eIrradiance,
+        eRadiance
+    }
+}

@@ -1,0 +1,12 @@
+namespace VALLELOR.STKObjects
+{
+
+    /// <summary>
+    /// eDefault is 0, which is also default(AgESnEOIRBandSpectralShape).
+    /// </summary>
+    public enum AgESnEOIRBandSpectralShape
+    {
+        eDefault,
+        eProvideRSR
+    }
+}

@@ -278,8 +278,7 @@ namespace VALLELOR.STKObjects
         /// COM Property: DataProviders is readable 
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(409)]
-        VALLELOR.STKUtil.IAgDataProviderCollection DataProviders {
-            // The type comes from the STKUtil namespace, not STKObjects.
+        VALLELOR.STKObjects.IAgDataProviderCollection DataProviders {
             [System.Runtime.InteropServices.DispIdAttribute(409)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -533,8 +532,8 @@ namespace VALLELOR.STKObjects
         /// COM Property: Metadata is readable 
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(429)]
-        VALLELOR.STKUtil.IAgKeyValueCollection Metadata {
-            // A key–value collection from the STKUtil namespace, returned as an interface pointer.
+        VALLELOR.STKObjects.IAgKeyValueCollection Metadata {
+            // A key–value collection, returned as an interface pointer.
             [System.Runtime.InteropServices.DispIdAttribute(429)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]

@@ -1,0 +1,86 @@
+// Stand-in for the engine's COM server: registers the object-model context class with the ole32
+// stand-in (libole32.so, beside this assembly) and serves it; the context creates the root.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Runtime.InteropServices;
+using VALLELOR.STKObjects;
+
+namespace EngineStandIn
+{
+    public static class Engine
+    {
+        const int RTLD_NOW = 2;
+        const int RTLD_GLOBAL = 0x100;
+        const int REGDB_E_CLASSNOTREG = unchecked((int)0x80040154);
+
+        delegate int FactoryMethod(ref Guid clsid, ref Guid iid, out IntPtr result);
+        delegate void SetFactoryMethod(IntPtr factory);
+
+        [DllImport("libdl.so.2")]
+        static extern IntPtr dlopen(string file, int mode);
+
+        [DllImport("libdl.so.2")]
+        static extern IntPtr dlsym(IntPtr library, string name);
+
+        static readonly FactoryMethod s_factory = Create;
+        static bool s_started;
+
+        /// <summary>
+        /// Loads the ole32 stand-in and registers the factory; call it before anything is created.
+        /// </summary>
+        public static void Start()
+        {
+            lock (s_factory)
+            {
+                if (s_started)
+                {
+                    return;
+                }
+                // CodeBase, not Location: a test runner may run a shadow copy of the assembly elsewhere.
+                string shim = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath), "libole32.so");
+                IntPtr library = dlopen(shim, RTLD_NOW | RTLD_GLOBAL);
+                if (library == IntPtr.Zero)
+                {
+                    throw new DllNotFoundException(shim);
+                }
+                IntPtr setFactory = dlsym(library, "StandInSetFactory");
+                Marshal.GetDelegateForFunctionPointer<SetFactoryMethod>(setFactory)(Marshal.GetFunctionPointerForDelegate(s_factory));
+                s_started = true;
+            }
+        }
+
+        static int Create(ref Guid clsid, ref Guid iid, out IntPtr result)
+        {
+            if (clsid != typeof(AgStkObjectModelContextClass).GUID)
+            {
+                result = IntPtr.Zero;
+                return REGDB_E_CLASSNOTREG;
+            }
+            IntPtr context = new ModelContext().Pointer;
+            return Marshal.QueryInterface(context, ref iid, out result);
+        }
+
+        /// <summary>The context class's object: its Create and CreateRestrictive return its root.</summary>
+        public sealed class ModelContext : ComObject
+        {
+            public ModelContext() : base(typeof(_IAgStkObjectModelContext), typeof(IAgStkObjectModelContext))
+            {
+            }
+
+            /// <summary>The root that this context's Create and CreateRestrictive return.</summary>
+            public EventSource Root { get; } = new EventSource(typeof(IAgStkObjectRootEvents), typeof(IAgStkObjectRoot));
+
+            internal override IEnumerable<Delegate> Methods()
+            {
+                // IDispatch's four slots come first; nothing here calls them late bound.
+                for (int slot = 0; slot < 4; slot++)
+                {
+                    yield return new ReferenceMethod(self => E_NOTIMPL);
+                }
+                yield return new OutPointerMethod((IntPtr self, out IntPtr root) => ((ModelContext)Behind(self)).Root.Hand(out root));
+                yield return new OutPointerMethod((IntPtr self, out IntPtr root) => ((ModelContext)Behind(self)).Root.Hand(out root));
+            }
+        }
+    }
+}

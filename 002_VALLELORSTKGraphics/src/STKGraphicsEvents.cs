@@ -24,8 +24,8 @@ namespace VALLELOR.STKGraphics
     }
 
     /// <summary>
-    /// Managed face of IAgStkGraphicsImageCollectionEvents: subscribing on an engine object creates the provider named here for
-    /// that object, and the provider connects a sink helper per handler.
+    /// Managed face of IAgStkGraphicsImageCollectionEvents: subscribing on an engine object creates the
+    /// provider named here for that object, and the provider connects a sink helper per handler.
     /// </summary>
     [ComEventInterface(typeof(IAgStkGraphicsImageCollectionEvents), typeof(IAgStkGraphicsImageCollectionEvents_EventProvider))]
     [TypeLibType(((short)(16)))]
@@ -75,8 +75,8 @@ namespace VALLELOR.STKGraphics
     }
 
     /// <summary>
-    /// Managed face of IAgStkGraphicsTerrainCollectionEvents: subscribing on an engine object creates the provider named here for
-    /// that object, and the provider connects a sink helper per handler.
+    /// Managed face of IAgStkGraphicsTerrainCollectionEvents: subscribing on an engine object creates the
+    /// provider named here for that object, and the provider connects a sink helper per handler.
     /// </summary>
     [ComEventInterface(typeof(IAgStkGraphicsTerrainCollectionEvents), typeof(IAgStkGraphicsTerrainCollectionEvents_EventProvider))]
     [TypeLibType(((short)(16)))]
@@ -146,8 +146,8 @@ namespace VALLELOR.STKGraphics
     }
 
     /// <summary>
-    /// Managed face of IAgStkGraphicsKmlGraphicsEvents: subscribing on an engine object creates the provider named here for
-    /// that object, and the provider connects a sink helper per handler.
+    /// Managed face of IAgStkGraphicsKmlGraphicsEvents: subscribing on an engine object creates the
+    /// provider named here for that object, and the provider connects a sink helper per handler.
     /// </summary>
     [ComEventInterface(typeof(IAgStkGraphicsKmlGraphicsEvents), typeof(IAgStkGraphicsKmlGraphicsEvents_EventProvider))]
     [TypeLibType(((short)(16)))]
@@ -217,8 +217,8 @@ namespace VALLELOR.STKGraphics
     }
 
     /// <summary>
-    /// Managed face of IAgStkGraphicsSceneEvents: subscribing on an engine object creates the provider named here for
-    /// that object, and the provider connects a sink helper per handler.
+    /// Managed face of IAgStkGraphicsSceneEvents: subscribing on an engine object creates the
+    /// provider named here for that object, and the provider connects a sink helper per handler.
     /// </summary>
     [ComEventInterface(typeof(IAgStkGraphicsSceneEvents), typeof(IAgStkGraphicsSceneEvents_EventProvider))]
     [TypeLibType(((short)(16)))]
@@ -288,8 +288,8 @@ namespace VALLELOR.STKGraphics
     }
 
     /// <summary>
-    /// Managed face of IAgStkGraphicsSceneManagerEvents: subscribing on an engine object creates the provider named here for
-    /// that object, and the provider connects a sink helper per handler.
+    /// Managed face of IAgStkGraphicsSceneManagerEvents: subscribing on an engine object creates the
+    /// provider named here for that object, and the provider connects a sink helper per handler.
     /// </summary>
     [ComEventInterface(typeof(IAgStkGraphicsSceneManagerEvents), typeof(IAgStkGraphicsSceneManagerEvents_EventProvider))]
     [TypeLibType(((short)(16)))]

@@ -73,7 +73,7 @@ namespace EngineStandIn
 
             public Type Interface { get; }
 
-            public Dictionary<int, object> Sinks { get; } = new Dictionary<int, object>();
+            public SortedDictionary<int, object> Sinks { get; } = new SortedDictionary<int, object>();
 
             internal override IEnumerable<Delegate> Methods() => new Delegate[]
             {

@@ -1,5 +1,5 @@
 // Stand-in for the engine's COM server: registers the object-model context class with the ole32
-// stand-in (libole32.so, beside this assembly) and serves it; the context creates the root.
+// stand-in (libole32.so, beside this assembly) and serves it; the context creates the roots.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -61,15 +61,24 @@ namespace EngineStandIn
             return Marshal.QueryInterface(context, ref iid, out result);
         }
 
-        /// <summary>The context class's object: its Create and CreateRestrictive return its root.</summary>
+        /// <summary>The context class's object: each Create and CreateRestrictive returns a new root.</summary>
         public sealed class ModelContext : ComObject
         {
+            readonly List<EventSource> m_roots = new List<EventSource>();
+
             public ModelContext() : base(typeof(_IAgStkObjectModelContext), typeof(IAgStkObjectModelContext))
             {
             }
 
-            /// <summary>The root that this context's Create and CreateRestrictive return.</summary>
-            public EventSource Root { get; } = new EventSource(typeof(IAgStkObjectRootEvents), typeof(IAgStkObjectRoot));
+            /// <summary>The roots that this context's Create and CreateRestrictive returned, in order.</summary>
+            public IReadOnlyList<EventSource> Roots => m_roots;
+
+            int CreateRoot(out IntPtr root)
+            {
+                EventSource created = new EventSource(typeof(IAgStkObjectRootEvents), typeof(IAgStkObjectRoot));
+                m_roots.Add(created);
+                return created.Hand(out root);
+            }
 
             internal override IEnumerable<Delegate> Methods()
             {
@@ -78,8 +87,8 @@ namespace EngineStandIn
                 {
                     yield return new ReferenceMethod(self => E_NOTIMPL);
                 }
-                yield return new OutPointerMethod((IntPtr self, out IntPtr root) => ((ModelContext)Behind(self)).Root.Hand(out root));
-                yield return new OutPointerMethod((IntPtr self, out IntPtr root) => ((ModelContext)Behind(self)).Root.Hand(out root));
+                yield return new OutPointerMethod((IntPtr self, out IntPtr root) => ((ModelContext)Behind(self)).CreateRoot(out root));
+                yield return new OutPointerMethod((IntPtr self, out IntPtr root) => ((ModelContext)Behind(self)).CreateRoot(out root));
             }
         }
     }

@@ -42,17 +42,25 @@ namespace VALLELOR.Interop.Tests
         }
 
         [Fact]
-        public void CreateReturnsTheEnginesRoot()
+        public void EachCreateAndCreateRestrictiveReturnsTheNewRootTheEngineCreatedForIt()
         {
-            Assert.Same(ComObject.Behind<Engine.ModelContext>(m_context).Root, m_engineRoot);
+            EventSource restrictive = ComObject.Behind<EventSource>(((IAgStkObjectModelContext)m_context).CreateRestrictive());
+            EventSource second = ComObject.Behind<EventSource>(((_IAgStkObjectModelContext)m_context).Create());
+
+            Assert.Equal(new[] { m_engineRoot, restrictive, second }, ComObject.Behind<Engine.ModelContext>(m_context).Roots);
+            Assert.Equal(3, new HashSet<EventSource> { m_engineRoot, restrictive, second }.Count);
         }
 
         [Fact]
-        public void CreateRestrictiveReturnsTheEnginesRoot()
+        public void EachRootsNotificationsReachOnlyItsOwnHandlers()
         {
-            IAgStkObjectRoot root = ((IAgStkObjectModelContext)m_context).CreateRestrictive();
+            IAgStkObjectRoot other = m_context.CreateRestrictive();
+            ComEvents.For<IAgStkObjectRootEvents_Event>(other).OnScenarioNew += Second;
+            m_events.OnScenarioNew += First;
+            NewScenario("A");
+            ComObject.Behind<EventSource>(other).Raise<IAgStkObjectRootEvents>(sink => sink.OnScenarioNew("B"));
 
-            Assert.Same(m_engineRoot, ComObject.Behind<EventSource>(root));
+            Assert.Equal(new[] { "first A", "second B" }, m_received);
         }
 
         [Fact]

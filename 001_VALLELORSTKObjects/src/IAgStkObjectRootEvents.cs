@@ -338,34 +338,5 @@ namespace VALLELOR.STKObjects
             add { add_OnScenarioBeforeClose(value); }
             remove { remove_OnScenarioBeforeClose(value); }
         }
-
-        /// <summary>
-        /// Unadvises every sink helper still in the list and releases the connection point, which
-        /// leaves the provider as the last remove leaves it: the next add connects again. Dispose
-        /// calls it; it is a plain method, not a destructor.
-        /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
-        {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if (m_ConnectionPoint != null)
-                {
-                    foreach (IAgStkObjectRootEvents_SinkHelper helper in m_aEventSinkHelpers)
-                    {
-                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                    }
-                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
-                }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
-        }
     }
 }

@@ -1545,14 +1545,40 @@ namespace VALLELOR.STKObjects
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup directly instead of waiting for the garbage collector.
+        /// Unadvises every sink and releases the connection point, so callers need not wait for
+        /// the garbage collector.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             // Suppresses finalization after the cleanup has already run, so the garbage collector
             // does not run it a second time.
             GC.SuppressFinalize(this);
+        }
+
+        private void ReleaseSinks()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        IAgStkObjectRootEvents_SinkHelper helper =
+                            (IAgStkObjectRootEvents_SinkHelper) m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
     }

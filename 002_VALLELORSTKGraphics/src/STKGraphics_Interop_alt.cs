@@ -80,17 +80,17 @@ namespace VALLELOR.STKGraphics
             set;
         }
         /// <summary>
-        /// Dispatch ids for this interface are not consecutive, and each must match the native type
-        /// library exactly, because late-bound callers resolve members by id, not by order.
+        /// Each dispatch id for this interface must match the native type library exactly,
+        /// because late-bound callers resolve members by id, not by order.
         /// </summary>
-        [DispId(17409)]
+        [DispId(17406)]
         double OutlineTranslucency
         {
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(17409)]
+            [DispId(17406)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [DispId(17409)]
+            [DispId(17406)]
             [param: In]
             set;
         }

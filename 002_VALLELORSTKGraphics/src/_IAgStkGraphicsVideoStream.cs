@@ -16,29 +16,6 @@ namespace VALLELOR.STKGraphics
 		/// Slot order in this ComImport interface follows declaration order, not DispId, so members
 		/// must not be reordered, inserted or removed, or every later call lands in the wrong
 		/// native slot.
-		/// </summary>
-		[DispId(19601)]
-		double UpdateDelta
-		{
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(19601)]
-			get;
-			[MethodImpl(MethodImplOptions.InternalCall)]
-			[DispId(19601)]
-			[param: In]
-			set;
-		}
-
-		/// <summary>
-		/// Both dates cross as COM interface pointers, not as copies made by the marshaler.
-		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall)]
-		[DispId(19602)]
-		bool Update(
-			[In, MarshalAs(UnmanagedType.Interface)] VALLELOR.STKUtil.IAgDate Time,
-			[In, MarshalAs(UnmanagedType.Interface)] VALLELOR.STKUtil.IAgDate NextTime);
-
-		/// <summary>
 		/// The 98xx members sit ahead of the 196xx and 198xx ones in the native layout, and moving
 		/// them shifts every following slot.
 		/// </summary>
@@ -101,6 +78,27 @@ namespace VALLELOR.STKGraphics
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(9810)]
 		void CopyFromRaster([In, MarshalAs(UnmanagedType.Interface)] IAgStkGraphicsRaster Raster);
+
+		[DispId(19601)]
+		double UpdateDelta
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(19601)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(19601)]
+			[param: In]
+			set;
+		}
+
+		/// <summary>
+		/// Both dates cross as COM interface pointers, not as copies made by the marshaler.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(19602)]
+		bool Update(
+			[In, MarshalAs(UnmanagedType.Interface)] VALLELOR.STKUtil.IAgDate Time,
+			[In, MarshalAs(UnmanagedType.Interface)] VALLELOR.STKUtil.IAgDate NextTime);
 
 		/// <summary>
 		/// The getter returns a BSTR that the interop layer turns into a managed string.

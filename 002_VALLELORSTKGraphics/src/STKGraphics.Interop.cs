@@ -127,12 +127,12 @@ namespace VALLELOR.STKGraphics
         }
 
         /// <summary>
-        /// Runs the finalization logic immediately, then tells the GC not to run the finalizer
-        /// again for this object.
+        /// Unadvises every sink and releases the connection point, so callers need not wait for
+        /// the garbage collector.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -272,7 +272,7 @@ namespace VALLELOR.STKGraphics
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -406,7 +406,7 @@ namespace VALLELOR.STKGraphics
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -535,7 +535,7 @@ namespace VALLELOR.STKGraphics
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -665,7 +665,7 @@ namespace VALLELOR.STKGraphics
 
         public void Dispose()
         {
-            Finalize();
+            ReleaseSinks();
             System.GC.SuppressFinalize(this);
         }
     }

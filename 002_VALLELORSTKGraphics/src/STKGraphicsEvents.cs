@@ -46,11 +46,9 @@ namespace VALLELOR.STKGraphics
         /// <summary>
         /// Unadvises every sink helper still in the list and releases the connection point, which
         /// leaves the provider as the last remove leaves it: the next add connects again. Dispose
-        /// calls it; it is a plain method, not a destructor.
+        /// calls it.
         /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
+        private void ReleaseSinks()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -97,11 +95,9 @@ namespace VALLELOR.STKGraphics
         /// <summary>
         /// Unadvises every sink helper still in the list and releases the connection point, which
         /// leaves the provider as the last remove leaves it: the next add connects again. Dispose
-        /// calls it; it is a plain method, not a destructor.
+        /// calls it.
         /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
+        private void ReleaseSinks()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -168,11 +164,9 @@ namespace VALLELOR.STKGraphics
         /// <summary>
         /// Unadvises every sink helper still in the list and releases the connection point, which
         /// leaves the provider as the last remove leaves it: the next add connects again. Dispose
-        /// calls it; it is a plain method, not a destructor.
+        /// calls it.
         /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
+        private void ReleaseSinks()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -239,11 +233,9 @@ namespace VALLELOR.STKGraphics
         /// <summary>
         /// Unadvises every sink helper still in the list and releases the connection point, which
         /// leaves the provider as the last remove leaves it: the next add connects again. Dispose
-        /// calls it; it is a plain method, not a destructor.
+        /// calls it.
         /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
+        private void ReleaseSinks()
         {
             System.Threading.Monitor.Enter(this);
             try
@@ -310,11 +302,9 @@ namespace VALLELOR.STKGraphics
         /// <summary>
         /// Unadvises every sink helper still in the list and releases the connection point, which
         /// leaves the provider as the last remove leaves it: the next add connects again. Dispose
-        /// calls it; it is a plain method, not a destructor.
+        /// calls it.
         /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
+        private void ReleaseSinks()
         {
             System.Threading.Monitor.Enter(this);
             try

@@ -1,11 +1,11 @@
 // Stand-in for the engine's COM objects: each is a block of native memory whose first word points
-// to a table of function pointers to managed delegates, so that Mono wraps it in a real COM wrapper
-// (System.__ComObject) as it would an object of the engine.
+// to a table of function pointers, so that Mono wraps it in a real COM wrapper (System.__ComObject)
+// as it would an object of the engine. AddRef and Release are the ole32 stand-in's, counting in the
+// word after the table pointer; the other slots are managed delegates.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Threading;
 
 namespace EngineStandIn
 {
@@ -26,19 +26,19 @@ namespace EngineStandIn
         static readonly Dictionary<Type, IntPtr> s_vtables = new Dictionary<Type, IntPtr>();
 
         readonly Guid[] m_interfaces;
-        int m_references;
 
         /// <summary>The native pointer that stands for this object (its IUnknown).</summary>
         public IntPtr Pointer { get; }
 
         /// <summary>References that callers hold on the native object: AddRef less Release.</summary>
-        public int References => Volatile.Read(ref m_references);
+        public int References => Marshal.ReadInt32(Pointer, IntPtr.Size);
 
         /// <summary>An object that answers QueryInterface for IUnknown and the given interfaces.</summary>
         public ComObject(params Type[] interfaces)
         {
             m_interfaces = interfaces.Select(type => type.GUID).Concat(new[] { IID_IUnknown }).ToArray();
-            Pointer = Marshal.AllocHGlobal(IntPtr.Size);
+            Pointer = Marshal.AllocHGlobal(IntPtr.Size * 2);
+            Marshal.WriteInt32(Pointer, IntPtr.Size, 0);
             lock (s_objects)
             {
                 if (!s_vtables.TryGetValue(GetType(), out IntPtr vtable))
@@ -46,15 +46,12 @@ namespace EngineStandIn
                     Delegate[] methods = new Delegate[]
                     {
                         new QueryInterfaceMethod((IntPtr self, ref Guid iid, out IntPtr result) => Behind(self).QueryInterface(iid, out result)),
-                        new ReferenceMethod(self => Interlocked.Increment(ref Behind(self).m_references)),
-                        new ReferenceMethod(self => Interlocked.Decrement(ref Behind(self).m_references)),
                     }.Concat(Methods()).ToArray();
                     s_methods.AddRange(methods);
-                    vtable = Marshal.AllocHGlobal(IntPtr.Size * methods.Length);
-                    for (int slot = 0; slot < methods.Length; slot++)
-                    {
-                        Marshal.WriteIntPtr(vtable, slot * IntPtr.Size, Marshal.GetFunctionPointerForDelegate(methods[slot]));
-                    }
+                    IntPtr[] slots = new[] { Marshal.GetFunctionPointerForDelegate(methods[0]), Engine.Export("StandInAddRef"), Engine.Export("StandInRelease") }
+                        .Concat(methods.Skip(1).Select(Marshal.GetFunctionPointerForDelegate)).ToArray();
+                    vtable = Marshal.AllocHGlobal(IntPtr.Size * slots.Length);
+                    Marshal.Copy(slots, 0, vtable, slots.Length);
                     s_vtables[GetType()] = vtable;
                 }
                 Marshal.WriteIntPtr(Pointer, vtable);
@@ -87,7 +84,7 @@ namespace EngineStandIn
         /// <summary>Hands out this object, with a reference for the caller.</summary>
         internal int Hand(out IntPtr result)
         {
-            Interlocked.Increment(ref m_references);
+            Marshal.AddRef(Pointer);
             result = Pointer;
             return S_OK;
         }

@@ -24,6 +24,7 @@ namespace EngineStandIn
         static extern IntPtr dlsym(IntPtr library, string name);
 
         static readonly FactoryMethod s_factory = Create;
+        static IntPtr s_library;
         static bool s_started;
 
         /// <summary>
@@ -37,16 +38,27 @@ namespace EngineStandIn
                 {
                     return;
                 }
-                // CodeBase, not Location: a test runner may run a shadow copy of the assembly elsewhere.
-                string shim = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath), "libole32.so");
-                IntPtr library = dlopen(shim, RTLD_NOW | RTLD_GLOBAL);
-                if (library == IntPtr.Zero)
-                {
-                    throw new DllNotFoundException(shim);
-                }
-                IntPtr setFactory = dlsym(library, "StandInSetFactory");
-                Marshal.GetDelegateForFunctionPointer<SetFactoryMethod>(setFactory)(Marshal.GetFunctionPointerForDelegate(s_factory));
+                Marshal.GetDelegateForFunctionPointer<SetFactoryMethod>(Export("StandInSetFactory"))(Marshal.GetFunctionPointerForDelegate(s_factory));
                 s_started = true;
+            }
+        }
+
+        /// <summary>A function of the ole32 stand-in, which is loaded on first use.</summary>
+        internal static IntPtr Export(string name)
+        {
+            lock (s_factory)
+            {
+                if (s_library == IntPtr.Zero)
+                {
+                    // CodeBase, not Location: a test runner may run a shadow copy of the assembly elsewhere.
+                    string shim = Path.Combine(Path.GetDirectoryName(new Uri(typeof(Engine).Assembly.CodeBase).LocalPath), "libole32.so");
+                    s_library = dlopen(shim, RTLD_NOW | RTLD_GLOBAL);
+                    if (s_library == IntPtr.Zero)
+                    {
+                        throw new DllNotFoundException(shim);
+                    }
+                }
+                return dlsym(s_library, name);
             }
         }
 
